@@ -36,15 +36,16 @@ namespace BackEnd.Tests
             var properties = TypeDescriptor.GetProperties(record);
             Assert.Equal(expected.OrderBy(n => n), properties.Cast<PropertyDescriptor>().Select(p => p.Name).OrderBy(n => n));
 
-            foreach (var name in expected)
+            var bound = expected.Select(name => properties[name]).ToArray();
+            foreach (var property in bound)
             {
-                var type = properties[name].PropertyType;
-                Assert.Equal(type.IsValueType ? Activator.CreateInstance(type) : null, properties[name].GetValue(record));
+                var type = property.PropertyType;
+                Assert.Equal(type.IsValueType ? Activator.CreateInstance(type) : null, property.GetValue(record));
             }
-            for (int i = 0; i < expected.Length; i++)
-                properties[expected[i]].SetValue(record, Distinct(properties[expected[i]].PropertyType, i));
-            for (int i = 0; i < expected.Length; i++)
-                Assert.Equal(Distinct(properties[expected[i]].PropertyType, i), properties[expected[i]].GetValue(record));
+            for (int i = 0; i < bound.Length; i++)
+                bound[i].SetValue(record, Distinct(bound[i].PropertyType, i));
+            for (int i = 0; i < bound.Length; i++)
+                Assert.Equal(Distinct(bound[i].PropertyType, i), bound[i].GetValue(record));
         }
 
         private static object Distinct(Type type, int index)
